@@ -1,0 +1,11 @@
+namespace WelmeRen
+{
+    public enum MonitorArchiveMode
+    {
+        Daily,
+        Weekly,
+        Monthly,
+        Size,
+        None
+    }
+}

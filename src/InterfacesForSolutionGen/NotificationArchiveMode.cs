@@ -1,0 +1,11 @@
+namespace WelmeRen
+{
+    public enum NotificationArchiveMode
+    {
+        Daily,
+        Weekly,
+        Monthly,
+        Size,
+        None
+    }
+}
